@@ -1,0 +1,9 @@
+namespace ST.Items.Entities
+{
+	public enum ItemCategory
+	{
+		QuickItem,
+		KeyItem,
+		UpgradeMaterials
+	}
+}

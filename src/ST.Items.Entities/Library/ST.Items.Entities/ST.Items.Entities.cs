@@ -1,0 +1,242 @@
+namespace ST.Items.Entities;
+
+public class ItemInfoEntity : Il2CppSystem.Object
+{
+    private static readonly nint NativeFieldInfoPtr__Name_k__BackingField;
+
+    private static readonly nint NativeFieldInfoPtr__Sprite_k__BackingField;
+
+    private static readonly nint NativeFieldInfoPtr__Description_k__BackingField;
+
+    private static readonly nint NativeFieldInfoPtr__ItemCategory_k__BackingField;
+
+    private static readonly nint NativeFieldInfoPtr__ItemNumber_k__BackingField;
+
+    private static readonly nint NativeFieldInfoPtr__Guid_k__BackingField;
+
+    private static readonly nint NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_Sprite_Public_Virtual_Final_New_get_Sprite_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_Description_Public_Virtual_Final_New_get_String_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_ItemCategory_Public_Virtual_Final_New_get_ItemCategory_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_ItemNumber_Public_Virtual_Final_New_get_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_Guid_Public_Virtual_Final_New_get_Guid_0;
+
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_String_Sprite_String_ItemCategory_Int32_Guid_0;
+
+    public virtual unsafe string Name
+    {
+        [Il2CppInterop.Common.Attributes.CallerCountAttribute(47)]
+        [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 23339, RefRangeEnd = 23386, XrefRangeStart = 23339, XrefRangeEnd = 23386, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        get
+        {
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint exceptionPtr = default(nint);
+            nint* args = null;
+            nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(resultPtr);
+        }
+    }
+
+    public virtual unsafe UnityEngine.Sprite Sprite
+    {
+        [Il2CppInterop.Common.Attributes.CallerCountAttribute(10)]
+        [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 3009, RefRangeEnd = 3019, XrefRangeStart = 3009, XrefRangeEnd = 3019, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        get
+        {
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint exceptionPtr = default(nint);
+            nint* args = null;
+            nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Sprite_Public_Virtual_Final_New_get_Sprite_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            nint spritePtr = resultPtr;
+            object result;
+            if (resultPtr != 0)
+            {
+                result = new UnityEngine.Sprite(spritePtr);
+            }
+            else
+            {
+                result = null;
+            }
+            return (UnityEngine.Sprite)result;
+        }
+    }
+
+    public virtual unsafe string Description
+    {
+        [Il2CppInterop.Common.Attributes.CallerCountAttribute(8)]
+        [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 25516, RefRangeEnd = 25524, XrefRangeStart = 25516, XrefRangeEnd = 25524, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        get
+        {
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint exceptionPtr = default(nint);
+            nint* args = null;
+            nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Description_Public_Virtual_Final_New_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(resultPtr);
+        }
+    }
+
+    public virtual unsafe ItemCategory ItemCategory
+    {
+        [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
+        get
+        {
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint exceptionPtr = default(nint);
+            nint* args = null;
+            nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemCategory_Public_Virtual_Final_New_get_ItemCategory_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            return *(ItemCategory*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPtr);
+        }
+    }
+
+    public virtual unsafe int ItemNumber
+    {
+        [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
+        get
+        {
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint exceptionPtr = default(nint);
+            nint* args = null;
+            nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemNumber_Public_Virtual_Final_New_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPtr);
+        }
+    }
+
+    public virtual unsafe Il2CppSystem.Guid Guid
+    {
+        [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
+        get
+        {
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint exceptionPtr = default(nint);
+            nint* args = null;
+            nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Guid_Public_Virtual_Final_New_get_Guid_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            return *(Il2CppSystem.Guid*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPtr);
+        }
+    }
+
+    static ItemInfoEntity()
+    {
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<ItemInfoEntity>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("ST.Items.Entities.dll", "ST.Items.Entities", "ItemInfoEntity");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ItemInfoEntity>.NativeClassPtr);
+        NativeFieldInfoPtr__Name_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ItemInfoEntity>.NativeClassPtr, "<Name>k__BackingField");
+        NativeFieldInfoPtr__Sprite_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ItemInfoEntity>.NativeClassPtr, "<Sprite>k__BackingField");
+        NativeFieldInfoPtr__Description_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ItemInfoEntity>.NativeClassPtr, "<Description>k__BackingField");
+        NativeFieldInfoPtr__ItemCategory_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ItemInfoEntity>.NativeClassPtr, "<ItemCategory>k__BackingField");
+        NativeFieldInfoPtr__ItemNumber_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ItemInfoEntity>.NativeClassPtr, "<ItemNumber>k__BackingField");
+        NativeFieldInfoPtr__Guid_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ItemInfoEntity>.NativeClassPtr, "<Guid>k__BackingField");
+        NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ItemInfoEntity>.NativeClassPtr, 100663352);
+        NativeMethodInfoPtr_get_Sprite_Public_Virtual_Final_New_get_Sprite_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ItemInfoEntity>.NativeClassPtr, 100663353);
+        NativeMethodInfoPtr_get_Description_Public_Virtual_Final_New_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ItemInfoEntity>.NativeClassPtr, 100663354);
+        NativeMethodInfoPtr_get_ItemCategory_Public_Virtual_Final_New_get_ItemCategory_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ItemInfoEntity>.NativeClassPtr, 100663355);
+        NativeMethodInfoPtr_get_ItemNumber_Public_Virtual_Final_New_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ItemInfoEntity>.NativeClassPtr, 100663356);
+        NativeMethodInfoPtr_get_Guid_Public_Virtual_Final_New_get_Guid_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ItemInfoEntity>.NativeClassPtr, 100663357);
+        NativeMethodInfoPtr__ctor_Public_Void_String_Sprite_String_ItemCategory_Int32_Guid_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ItemInfoEntity>.NativeClassPtr, 100663358);
+    }
+
+    public ItemInfoEntity(nint pointer)
+        : base(pointer)
+    {
+    }
+
+    public unsafe string _Name_k__BackingField
+    {
+        get
+        {
+            nint addr = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Name_k__BackingField));
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*)(void*)addr);
+        }
+        set
+        {
+            nint objectPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)(void*)objectPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Name_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public unsafe UnityEngine.Sprite _Sprite_k__BackingField
+    {
+        get
+        {
+            nint addr = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Sprite_k__BackingField));
+            nint spritePtr = *(nint*)(void*)addr;
+            object result;
+            if (spritePtr != 0)
+            {
+                result = new UnityEngine.Sprite(spritePtr);
+            }
+            else
+            {
+                result = null;
+            }
+            return (UnityEngine.Sprite)result;
+        }
+        set
+        {
+            nint objectPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)(void*)objectPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Sprite_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe string _Description_k__BackingField
+    {
+        get
+        {
+            nint addr = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Description_k__BackingField));
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*)(void*)addr);
+        }
+        set
+        {
+            nint objectPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)(void*)objectPtr + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Description_k__BackingField)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+        }
+    }
+
+    public unsafe ItemCategory _ItemCategory_k__BackingField
+    {
+        get
+        {
+            nint addr = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ItemCategory_k__BackingField));
+            return *(ItemCategory*)(void*)addr;
+        }
+        set
+        {
+            *(ItemCategory*)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ItemCategory_k__BackingField)) = value;
+        }
+    }
+
+    public unsafe int _ItemNumber_k__BackingField
+    {
+        get
+        {
+            nint addr = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ItemNumber_k__BackingField));
+            return *(int*)(void*)addr;
+        }
+        set
+        {
+            *(int*)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ItemNumber_k__BackingField)) = value;
+        }
+    }
+
+    public unsafe Il2CppSystem.Guid _Guid_k__BackingField
+    {
+        get
+        {
+            nint addr = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Guid_k__BackingField));
+            return *(Il2CppSystem.Guid*)(void*)addr;
+        }
+        set
+        {
+            *(Il2CppSystem.Guid*)(void*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Guid_k__BackingField)) = value;
+        }
+    }
+}
