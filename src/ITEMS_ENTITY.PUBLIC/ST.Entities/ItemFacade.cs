@@ -1,4 +1,4 @@
-using System;
+using Il2CppSystem;
 using System.Runtime.CompilerServices;
 using UniRx;
 
@@ -26,21 +26,21 @@ namespace ST.Items.Entities
         
         public virtual bool IncreaseHandItem()
         {
-            return _countChangeable.IncreaseHandItem();
+            return _pickable.IncreaseHandItem();
         }
 
         public virtual bool IncreaseWarehouseItem()
         {
-            return _countChangeable.IncreaseWarehouseItem();
+            return _pickable.IncreaseWarehouseItem();
         }
 
         public virtual int WareHouseItemCount => _countInfo.WareHouseItemCount;
 
         public virtual int MaxCount => _countInfo.MaxCount;
 
-        public virtual IObservable<int> OnCountChanged => _countChangeable.OnCountChanged;
+        public virtual IObservable<int> OnCountChanged => _countInfo.OnCountChanged;
 
-        public virtual IObservable<int> OnWarehouseCountChanged => _countChangeable.OnWarehouseCountChanged;
+        public virtual IObservable<int> OnWarehouseCountChanged => _countInfo.OnWarehouseCountChanged;
 
         public virtual int ItemCount => _countInfo.ItemCount;
 
@@ -78,7 +78,7 @@ namespace ST.Items.Entities
 
         public virtual void TakeOutOfWarehouse()
         {
-            _pickable.TakeOutOfWarehouse();
+            _countChangeable.TakeOutOfWarehouse();
         }
 
         public virtual bool CanBeStink => _abnormalityTolerance.CanBeStink;

@@ -1,8 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 
 namespace ST.Items.Entities
 {
@@ -11,6 +9,28 @@ namespace ST.Items.Entities
         private static readonly System.IntPtr NativeMethodInfoPtr_SetItemCount_Public_Abstract_Virtual_New_Void_Int32_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_SetWarehouseCount_Public_Abstract_Virtual_New_Void_Int32_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_TakeOutOfWarehouse_Public_Abstract_Virtual_New_Void_0;
+        [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe void SetItemCount(int count)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var il2cppException = default(System.IntPtr);
+            void** param = stackalloc void*[1];
+            param[0] = &count;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetItemCount_Public_Abstract_Virtual_New_Void_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
+        }
+
+        [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe void SetWarehouseCount(int count)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var il2cppException = default(System.IntPtr);
+            void** param = stackalloc void*[1];
+            param[0] = &count;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetWarehouseCount_Public_Abstract_Virtual_New_Void_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
+        }
+
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         public virtual unsafe void TakeOutOfWarehouse()
         {
