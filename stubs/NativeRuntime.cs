@@ -55,6 +55,11 @@ namespace Il2CppInterop.Runtime
         public static readonly NativeClass StringClass = DefineClass("mscorlib.dll", "System", "String", ("_stringLength", 4), ("_firstChar", 2));
         public static readonly NativeClass ExceptionClass = DefineClass("mscorlib.dll", "System", "Exception", ("_message", 8));
 
+        static NativeRuntime()
+        {
+            GameClasses.Register();
+        }
+
         // Each field is laid out after the one before, at an offset that fits its size.
         public static NativeClass DefineClass(string assembly, string namespaze, string name, params (string name, uint size)[] fields)
         {

@@ -46,10 +46,20 @@ namespace ST.Items.Entities {
 		public ItemConsumableEntity(nint pointer) : base(pointer) {
 		}
 
-		private unsafe nint InvokeNative(nint method) {
+		public unsafe ItemConsumableEntity(int count, int warehouseCount, int maxCount) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemConsumableEntity>.NativeClassPtr)) {
+			void** args = stackalloc void*[3];
+			args[0] = &count;
+			args[1] = &warehouseCount;
+			args[2] = &maxCount;
+			InvokeNative(NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_Int32_0, args);
+		}
+
+		private unsafe nint InvokeNative(nint method) => InvokeNative(method, null);
+
+		private unsafe nint InvokeNative(nint method, void** args) {
 			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(method, self, args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return result;
 		}
@@ -162,6 +172,20 @@ namespace ST.Items.Entities {
 		public virtual unsafe bool IncreaseWarehouseItem() {
 			nint result = InvokeNative(NativeMethodInfoPtr_IncreaseWarehouseItem_Public_Virtual_Final_New_Boolean_0);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+		}
+
+		[CallerCount(0)]
+		public virtual unsafe void SetItemCount(int count) {
+			void** args = stackalloc void*[1];
+			args[0] = &count;
+			InvokeNative(NativeMethodInfoPtr_SetItemCount_Public_Virtual_Final_New_Void_Int32_0, args);
+		}
+
+		[CallerCount(0)]
+		public virtual unsafe void SetWarehouseCount(int count) {
+			void** args = stackalloc void*[1];
+			args[0] = &count;
+			InvokeNative(NativeMethodInfoPtr_SetWarehouseCount_Public_Virtual_Final_New_Void_Int32_0, args);
 		}
 
 		[CallerCount(0)]

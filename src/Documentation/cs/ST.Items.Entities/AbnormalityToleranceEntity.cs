@@ -36,6 +36,15 @@ namespace ST.Items.Entities
         public AbnormalityToleranceEntity(IntPtr pointer) : base(pointer)
         {
         }
+
+        public unsafe AbnormalityToleranceEntity(bool canBeStink) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AbnormalityToleranceEntity>.NativeClassPtr))
+        {
+            var il2cppException = default(System.IntPtr);
+            void** param = stackalloc void*[1];
+            param[0] = &canBeStink;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
+        }
         
         public unsafe bool _CanBeStink_k__BackingField
         {

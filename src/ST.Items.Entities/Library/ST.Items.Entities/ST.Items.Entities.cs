@@ -149,6 +149,21 @@ public class ItemInfoEntity : Il2CppSystem.Object
     {
     }
 
+    public unsafe ItemInfoEntity(string name, UnityEngine.Sprite sprite, string description, ItemCategory itemCategory, int itemNumber, Il2CppSystem.Guid guid)
+        : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ItemInfoEntity>.NativeClassPtr))
+    {
+        nint exceptionPtr = default(nint);
+        nint* args = stackalloc nint[6];
+        args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
+        args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(sprite);
+        args[2] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(description);
+        args[3] = (nint)(&itemCategory);
+        args[4] = (nint)(&itemNumber);
+        args[5] = (nint)(&guid);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Sprite_String_ItemCategory_Int32_Guid_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+    }
+
     public unsafe string _Name_k__BackingField
     {
         get
