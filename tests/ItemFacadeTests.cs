@@ -1,5 +1,4 @@
 using Il2CppInterop.Runtime;
-using ST.Items.Entities;
 using Xunit;
 
 namespace ST.Items.Entities.Tests
