@@ -1,5 +1,5 @@
 // Stand-in for Il2CppInterop.Common's attributes (no Il2CppInterop package is served): the markers that the
-// generated proxies put on their members, with the values that the proxies set.
+// generated proxies put on their members, taking the values that the proxies set.
 using System;
 
 namespace Il2CppInterop.Common.Attributes
@@ -7,11 +7,8 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.Method)]
     public class CallerCountAttribute : Attribute
     {
-        public readonly int Count;
-
         public CallerCountAttribute(int count)
         {
-            Count = count;
         }
     }
 
