@@ -1,6 +1,4 @@
 using Il2CppSystem;
-using System.Runtime.CompilerServices;
-using UniRx;
 
 namespace ST.Items.Entities
 {
