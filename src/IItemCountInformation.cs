@@ -19,10 +19,9 @@ namespace ST.Items.Entities
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var il2cppException = default(System.IntPtr);
                 void** param = null;
-                var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), NativeMethodInfoPtr_get_OnCountChanged_Public_Abstract_Virtual_New_get_IObservable_1_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
+                var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_OnCountChanged_Public_Abstract_Virtual_New_get_IObservable_1_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-                var intPtr = num;
-                return num == IntPtr.Zero ? null : new Il2CppSystem.IObservable<int>(intPtr);
+                return num == IntPtr.Zero ? null : new Il2CppSystem.IObservable<int>(num);
             }
         }
 
@@ -34,10 +33,9 @@ namespace ST.Items.Entities
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var il2cppException = default(System.IntPtr);
                 void** param = null;
-                var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), NativeMethodInfoPtr_get_OnWarehouseCountChanged_Public_Abstract_Virtual_New_get_IObservable_1_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
+                var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_OnWarehouseCountChanged_Public_Abstract_Virtual_New_get_IObservable_1_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-                var intPtr = num;
-                return num == IntPtr.Zero ? null : new Il2CppSystem.IObservable<int>(intPtr);
+                return num == IntPtr.Zero ? null : new Il2CppSystem.IObservable<int>(num);
             }
         }
 
@@ -49,7 +47,7 @@ namespace ST.Items.Entities
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var il2cppException = default(System.IntPtr);
                 void** param = null;
-                var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), NativeMethodInfoPtr_get_ItemCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
+                var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ItemCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 return *(int*)IL2CPP.il2cpp_object_unbox(num);
             }
@@ -63,7 +61,7 @@ namespace ST.Items.Entities
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var il2cppException = default(System.IntPtr);
                 void** param = null;
-                var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), NativeMethodInfoPtr_get_WareHouseItemCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
+                var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WareHouseItemCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 return *(int*)IL2CPP.il2cpp_object_unbox(num);
             }
@@ -77,7 +75,7 @@ namespace ST.Items.Entities
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var il2cppException = default(System.IntPtr);
                 void** param = null;
-                var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), NativeMethodInfoPtr_get_MaxCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
+                var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 return *(int*)IL2CPP.il2cpp_object_unbox(num);
             }
