@@ -50,8 +50,7 @@ namespace ST.Items.Entities
         {
             get
             {
-                var intPtr = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CanBeStink_k__BackingField));
-                return *(bool*)intPtr;
+                return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CanBeStink_k__BackingField));
             }
             set
             {
