@@ -14,9 +14,9 @@ namespace ST.Items.Entities
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2cppException = default(System.IntPtr);
             void** param = null;
-            var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanUse_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanUse_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(num);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -25,9 +25,9 @@ namespace ST.Items.Entities
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2cppException = default(System.IntPtr);
             void** param = null;
-            var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Consume_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Consume_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(num);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         static IConsumableItem()

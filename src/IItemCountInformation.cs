@@ -19,9 +19,9 @@ namespace ST.Items.Entities
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var il2cppException = default(System.IntPtr);
                 void** param = null;
-                var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_OnCountChanged_Public_Abstract_Virtual_New_get_IObservable_1_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
+                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_OnCountChanged_Public_Abstract_Virtual_New_get_IObservable_1_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-                return num == IntPtr.Zero ? null : new Il2CppSystem.IObservable<int>(num);
+                return result == IntPtr.Zero ? null : new Il2CppSystem.IObservable<int>(result);
             }
         }
 
@@ -33,9 +33,9 @@ namespace ST.Items.Entities
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var il2cppException = default(System.IntPtr);
                 void** param = null;
-                var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_OnWarehouseCountChanged_Public_Abstract_Virtual_New_get_IObservable_1_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
+                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_OnWarehouseCountChanged_Public_Abstract_Virtual_New_get_IObservable_1_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-                return num == IntPtr.Zero ? null : new Il2CppSystem.IObservable<int>(num);
+                return result == IntPtr.Zero ? null : new Il2CppSystem.IObservable<int>(result);
             }
         }
 
@@ -47,9 +47,9 @@ namespace ST.Items.Entities
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var il2cppException = default(System.IntPtr);
                 void** param = null;
-                var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ItemCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
+                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ItemCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-                return *(int*)IL2CPP.il2cpp_object_unbox(num);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -61,9 +61,9 @@ namespace ST.Items.Entities
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var il2cppException = default(System.IntPtr);
                 void** param = null;
-                var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WareHouseItemCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
+                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WareHouseItemCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-                return *(int*)IL2CPP.il2cpp_object_unbox(num);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -75,9 +75,9 @@ namespace ST.Items.Entities
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var il2cppException = default(System.IntPtr);
                 void** param = null;
-                var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
+                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MaxCount_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-                return *(int*)IL2CPP.il2cpp_object_unbox(num);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
         

@@ -15,9 +15,9 @@ namespace ST.Items.Entities
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var il2cppException = default(System.IntPtr);
                 void** param = null;
-                var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Guid_Public_Abstract_Virtual_New_get_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
+                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Guid_Public_Abstract_Virtual_New_get_Guid_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref il2cppException);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-                return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(num);
+                return *(Il2CppSystem.Guid*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
         
