@@ -1,5 +1,5 @@
 // Does the host's part, as a mod would: makes an item's entities through their constructors, wraps their native
-// objects in the interface proxies that ItemFacade takes, joins them in ItemFacade, and runs jobs 1 to 7 through it.
+// objects in the interface proxies that ItemFacade takes, joins them in ItemFacade, and calls each of its members.
 using System;
 using Il2CppInterop.Runtime;
 using ST.Items.Entities;
@@ -12,16 +12,16 @@ var item = new ItemFacade(new IConsumableItem(consumable.Pointer), new IItemPick
     new IItemInformation(info.Pointer), new IItemCountChangeable(consumable.Pointer), new IAbnormalityTolerance(tolerance.Pointer));
 string Counts() => $"hand {item.ItemCount}, warehouse {item.WareHouseItemCount}, max {item.MaxCount}";
 
-Console.WriteLine($"1. information: {item.Name}, \"{item.Description}\", sprite {(item.Sprite?.Pointer == sprite.Pointer ? "given" : "lost")}, " +
+Console.WriteLine($"information: {item.Name}, \"{item.Description}\", sprite {(item.Sprite?.Pointer == sprite.Pointer ? "given" : "lost")}, " +
     $"{item.ItemCategory}, number {item.ItemNumber}, guid {item.Guid._a:x}-{item.Guid._b}-{item.Guid._c}");
-Console.WriteLine($"2. counts: {Counts()}");
-Console.WriteLine($"3. observables: OnCountChanged is _count {item.OnCountChanged.Pointer == consumable._count.Pointer}, " +
+Console.WriteLine($"counts: {Counts()}");
+Console.WriteLine($"observables: OnCountChanged is _count {item.OnCountChanged.Pointer == consumable._count.Pointer}, " +
     $"OnWarehouseCountChanged is _warehouseCount {item.OnWarehouseCountChanged.Pointer == consumable._warehouseCount.Pointer}");
-Console.WriteLine($"4. use: can use {item.CanUse()}, consume {item.Consume()}, consume again {item.Consume()}; {Counts()}");
-Console.WriteLine($"5. pick up: into the hand {item.IncreaseHandItem()}, into the warehouse {item.IncreaseWarehouseItem()}; {Counts()}");
+Console.WriteLine($"use: can use {item.CanUse()}, consume {item.Consume()}, consume again {item.Consume()}; {Counts()}");
+Console.WriteLine($"pick up: into the hand {item.IncreaseHandItem()}, into the warehouse {item.IncreaseWarehouseItem()}; {Counts()}");
 item.SetItemCount(2);
 item.SetWarehouseCount(6);
-Console.Write($"6. change: set to {Counts()}; ");
+Console.Write($"change: set to {Counts()}; ");
 item.TakeOutOfWarehouse();
 Console.WriteLine($"after taking out of the warehouse, {Counts()}");
-Console.WriteLine($"7. abnormality tolerance: can be stink {item.CanBeStink}");
+Console.WriteLine($"abnormality tolerance: can be stink {item.CanBeStink}");
